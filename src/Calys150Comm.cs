@@ -16,6 +16,11 @@ namespace ElriLin
         private char[] _trimChar;
         #endregion Private Fields
 
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+
         #region Private Methods
 
         /// <summary>

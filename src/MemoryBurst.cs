@@ -474,7 +474,7 @@ namespace ElriLin
 					double time_s = binR.ReadDouble();
 					double measure = binR.ReadDouble();
 					int erreur = binR.ReadInt32();
-					lstMp.Add(new MemoryPoint(time_s, measure, erreur));
+					lstMp.Add(new MemoryPoint(measure, time_s, erreur));
 					if (i < (numberMp - 1))
 					{
                         binR.ReadBytes(9);
