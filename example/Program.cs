@@ -18,6 +18,8 @@ namespace ElriLin.Example
         TcTm66InChan _tcTmChan = new TcTm66InChan(eInstrumentModel.IDENT_DORTALIX_TM6630);
         Microcal20Configuration _microcal = new Microcal20Configuration("Microcal 20");
 
+        Calys150InChanCtrl _calysChanCtrl = new Calys150InChanCtrl();
+
         TabControl _tabs = new TabControl();
         TextBox _path = new TextBox();
         Label _status = new Label();
@@ -43,6 +45,14 @@ namespace ElriLin.Example
             bar.Controls.AddRange(new Control[] { new Label { Text = "File:", AutoSize = true }, _path, save, open, _status });
             Controls.Add(_tabs);
             Controls.Add(bar);
+
+            AddTab("Calys 150 inputs", _calysChanCtrl);
+            BindEditors();
+        }
+
+        void BindEditors()
+        {
+            _calysChanCtrl.SetDataControls(_calysChan1, _calysChan2, eInstrumentModel.IDENT_DORTALIX_CALYS150, "A");
         }
 
         void AddTab(string title, Control editor)
@@ -83,6 +93,7 @@ namespace ElriLin.Example
                 _tcTmChan.Deserialize(fs);
                 _microcal.Deserialize(fs);
             }
+            BindEditors();
             _status.Text = "Opened, " + Signatures();
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Drawing;
 using System.Reflection;
 using System.Resources;
 using System.Text;
@@ -17,7 +19,7 @@ namespace ElriLin
         Calys150InChan _calysInChanV2;
 
         // Evénement levé sur erreur de validation du paramétrage
-        public delegate void ParamValidationErrorHandler(eInstrumentModel instrModel, string hardVersion, Calys150CmdIno ctrlCmdIno);
+        public delegate void ParamValidationErrorHandler(object sender, ParamValidationEventArgs e);
         public event ParamValidationErrorHandler paramValidation;
 
         /// <summary>
@@ -29,169 +31,6 @@ namespace ElriLin
 
         eInstrumentModel _instrModel;
         string _hardwareVersion;
-
-        private System.ComponentModel.IContainer components;
-        private ErrorProvider errorProvider;
-        private Label label25;
-        private GroupBox gbMaEchV1;
-        private CheckBox ckOnMaEchV1;
-        private ComboBox cbFmtMaEchV1;
-        private Label label2;
-        private TextBox tbUnitMaEchV1;
-        private Label label4;
-        private Label label14;
-        private Panel pnlPressV2;
-        private ComboBox cbUnitPressV2;
-        private Label label22;
-        private Panel pnlVdcV2;
-        private ComboBox cbCalVdcV2;
-        private GroupBox gbMaEchV2;
-        private Label label27;
-        private TextBox tbUnitMaEchV2;
-        private DataGridView dgPtsMaEchV2;
-        private Label label28;
-        private ComboBox cbFmtMaEchV2;
-        private CheckBox ckOnMaEchV2;
-        private Panel pnlOhmV2;
-        private Label label29;
-        private ComboBox cbRaccOhmV2;
-        private ComboBox cbCalOhmV2;
-        private Label label30;
-        private Panel pnlIdcV2;
-        private ComboBox cbEchIdcV2;
-        private Label lbCompHartV2;
-        private Label lbEchIdcV2;
-        private Label lbAlimIdcV2;
-        private ComboBox cbCalIdcV2;
-        private Label label34;
-        private GroupBox gbHartIdcV2;
-        private RadioButton rbHartOffIdcV2;
-        private RadioButton rbHartOnIdcV2;
-        private GroupBox groupBox9;
-        private GroupBox groupBox10;
-        private GroupBox groupBox11;
-        private GroupBox gbAlimIdcV2;
-        private RadioButton rbAlimOffIdcV2;
-        private RadioButton rbAlimOnIdcV2;
-        private GroupBox groupBox13;
-        private GroupBox groupBox14;
-        private GroupBox groupBox15;
-        private Panel pnlHartV2;
-        private Label label36;
-        private ComboBox cbVarHartV2;
-        private Panel pnlTcV2;
-        private Label lbValCsfTcV2;
-        private TextBox tbValCsfTcV2;
-        private Label label39;
-        private ComboBox cbCsfTcV2;
-        private Label label40;
-        private ComboBox cbUnitTcV2;
-        private ComboBox cbCaptTcV2;
-        private Label label41;
-        private GroupBox gbModeInV2;
-        private Label label42;
-        private ComboBox cbFonctionV2;
-        private Panel pnlRtV2;
-        private Label label44;
-        private ComboBox cbRaccRtV2;
-        private Label label45;
-        private ComboBox cbUnitRtV2;
-        private Label label46;
-        private ComboBox cbCaptRtV2;
-        private Panel pnlContV2;
-        private Panel pnlThermV2;
-        private Label label47;
-        private ComboBox cbRaccThermV2;
-        private TextBox tbCoefAThermV2;
-        private Label label48;
-        private TextBox tbCoefCThermV2;
-        private Label label49;
-        private Label label50;
-        private TextBox tbCoefBThermV2;
-        private Label label6;
-        private Panel pnlPressV1;
-        private ComboBox cbUnitPressV1;
-        private Label label5;
-        private Panel pnlVdcV1;
-        private ComboBox cbCalVdcV1;
-        private Label label3;
-        private Panel pnlOhmV1;
-        private Label label12;
-        private ComboBox cbRaccOhmV1;
-        private ComboBox cbCalOhmV1;
-        private Label label11;
-        private Panel pnlIdcV1;
-        private ComboBox cbEchIdcV1;
-        private Label lbCompHartV1;
-        private Label lbEchIdcV1;
-        private Label lbAlimIdcV1;
-        private ComboBox cbCalIdcV1;
-        private Label label10;
-        private GroupBox gbHartIdcV1;
-        private RadioButton rbHartOffIdcV1;
-        private RadioButton rbHartOnIdcV1;
-        private GroupBox groupBox3;
-        private GroupBox groupBox4;
-        private GroupBox groupBox2;
-        private GroupBox gbAlimIdcV1;
-        private RadioButton rbAlimOffIdcV1;
-        private RadioButton rbAlimOnIdcV1;
-        private GroupBox groupBox6;
-        private GroupBox groupBox7;
-        private GroupBox groupBox8;
-        private Panel pnlFreqV1;
-        private ComboBox cbCalFreqV1;
-        private Label label9;
-        private Panel pnlHartV1;
-        private Label label26;
-        private ComboBox cbVarHartV1;
-        private Panel pnlTcV1;
-        private Label lbValCsfTcV1;
-        private TextBox tbValCsfTcV1;
-        private Label label16;
-        private ComboBox cbCsfTcV1;
-        private Label label13;
-        private ComboBox cbUnitTcV1;
-        private ComboBox cbCaptTcV1;
-        private Label label15;
-        private GroupBox gbModeInV1;
-        private Label label1;
-        private ComboBox cbFonctionV1;
-        private Panel pnlCptV1;
-        private Label label21;
-        private TextBox tbTempsCptV1;
-        private Panel pnlRtV1;
-        private Label label17;
-        private ComboBox cbRaccRtV1;
-        private Label label18;
-        private ComboBox cbUnitRtV1;
-        private Label label19;
-        private ComboBox cbCaptRtV1;
-        private Panel pnlContV1;
-        private Panel pnlThermV1;
-        private Label label20;
-        private ComboBox cbRaccThermV1;
-        private TextBox tbCoefAThermV1;
-        private Label labelCoefA;
-        private TextBox tbCoefCThermV1;
-        private Label label7;
-        private Label label8;
-        private TextBox tbCoefBThermV1;
-        private Label label23;
-        private Panel panel1;
-        private GroupBox gbTareV1;
-        private Label label31;
-        private TextBox tbValTareV1;
-        private CheckBox ckOnTareV1;
-        private GroupBox gbTareV2;
-        private CheckBox ckOnTareV2;
-        private Label label32;
-        private TextBox tbValTareV2;
-        private DataGridView dgPtsMaEchV1;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
 
         /// <summary>
         /// Maps each index in cbFonctionV1 to a function, so the order must match the combo's items
@@ -640,5 +479,711 @@ namespace ElriLin
             tbValCsfTcV1.Visible = bCsfTcEditable;
             lbValCsfTcV1.Visible = bCsfTcEditable;
         }
+
+        private void cbCapteurRtV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.CapteurRt = tC150InCaptRt[cbCaptRtV1.SelectedIndex];
+        }
+
+        private void cbRaccordRtV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.RaccordRt = tC150InRaccRt[cbRaccRtV1.SelectedIndex];
+        }
+
+        private void cbUnitRtV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.UniteRt = tC150InUnitRt[cbUnitRtV1.SelectedIndex];
+            // The Rt unit feeds GetUnit(), so the scaling column title must follow it.
+            RefreshColumnTitleMiseAEchelleV1();
+        }
+
+        private void cbRaccThermV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.RaccordTherm = tC150InRaccTherm[cbRaccThermV1.SelectedIndex];
+        }
+
+        private void cbCalFreqV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.CalibreFreq = tC150InCalFreq[cbCalFreqV1.SelectedIndex];
+        }
+
+        private void cbUnitPressV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.UnitePress = tC150InUnitPress[cbUnitPressV1.SelectedIndex];
+            RefreshColumnTitleMiseAEchelleV1();
+        }
+
+        private void cbVarHartV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.VariableHart = tC150InVarHart[cbVarHartV1.SelectedIndex];
+        }
+
+        private void tbValCsfTcV1_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbValCsfTcV1, e);
+        }
+
+        private void tbValCsfTcV1_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbValCsfTcV1, delegate(double val) { _calysInChanV1.ValCsfTc = val; });
+        }
+
+        private void tbCoefAThermV1_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbCoefAThermV1, e);
+        }
+
+        private void tbCoefAThermV1_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbCoefAThermV1, delegate(double val) { _calysInChanV1.CoefATherm = val; });
+        }
+
+        private void tbCoefBThermV1_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbCoefBThermV1, e);
+        }
+
+        private void tbCoefBThermV1_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbCoefBThermV1, delegate(double val) { _calysInChanV1.CoefBTherm = val; });
+        }
+
+        private void tbCoefCThermV1_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbCoefCThermV1, e);
+        }
+
+        private void tbCoefCThermV1_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbCoefCThermV1, delegate(double val) { _calysInChanV1.CoefCTherm = val; });
+        }
+
+        private void tbTempsCptV1_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbTempsCptV1, e);
+        }
+
+        private void tbTempsCptV1_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbTempsCptV1, delegate(double val) { _calysInChanV1.TempsCpt = val; });
+        }
+
+        private void tbValTareV1_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbValTareV1, e);
+        }
+
+        private void tbValTareV1_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbValTareV1, delegate(double val) { _calysInChanV1.ValTare = val; });
+        }
+
+        private void ckOnTareV1_CheckedChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.TareOn = ckOnTareV1.Checked;
+        }
+
+        private void ckOnMaEchV1_CheckedChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.MiseEchelleOn = ckOnMaEchV1.Checked;
+        }
+
+        private void cbFmtMaEchV1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.MiseEchelleFmt = tC150MaeFormat[cbFmtMaEchV1.SelectedIndex];
+        }
+
+        private void tbUnitMaEchV1_TextChanged(object sender, EventArgs e)
+        {
+            _calysInChanV1.MiseEchelleUnit = tbUnitMaEchV1.Text;
+        }
+
+        /// <summary>
+        /// Get the current values of the Calys150Chan scaling points
+        /// </summary>
+        private void GetValuesLstPtsMiseAEchelleV1()
+        {
+            string strX;
+            string strY;
+
+            dgPtsMaEchV1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+
+            // Rows with a null, empty or unparsable X or Y are dropped, including the blank
+            // new-entry row.
+            _calysInChanV1.MiseEchellePoints.Clear();
+            for (int i = 0; i < dgPtsMaEchV1.RowCount; i++)
+            {
+                strX = (string)dgPtsMaEchV1[0, i].Value;
+                strY = (string)dgPtsMaEchV1[1, i].Value;
+
+                if ((strX != null) && (strY != null))
+                {
+                    ScalingPoint oPoint = new ScalingPoint();
+                    if ((strX.Length != 0) && (strY.Length != 0) &&
+                        (CInstrument.StringToDecimal(strX, ref oPoint.XValue)) &&
+                        (CInstrument.StringToDecimal(strY, ref oPoint.YValue)))
+                    {
+                        _calysInChanV1.MiseEchellePoints.Add(oPoint);
+                    }
+                }
+            }
+            _calysInChanV1.MiseEchellePoints.Sort();
+        }
+
+        private void dgPtsMaEchV1_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            // New rows stay allowed only while RowCount, which includes the new-entry row, is 11
+            // or less.
+            dgPtsMaEchV1.AllowUserToAddRows = dgPtsMaEchV1.RowCount <= 11;
+        }
+
+        private void dgPtsMaEchV1_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Only the first column's header re-reads and re-sorts the grid.
+            if (e.ColumnIndex == 0)
+            {
+                GetValuesLstPtsMiseAEchelleV1();
+                RefreshDisplayLstPtsMiseAEchelleV1();
+            }
+        }
+
+        private void dgPtsMaEchV1_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            ScalingCellValidating(dgPtsMaEchV1, e);
+        }
+
+        /// <summary>
+        /// Leaving the grid stores its points, sorted, and shows them in that order.
+        /// </summary>
+        private void dgPtsMaEchV1_Validated(object sender, EventArgs e)
+        {
+            GetValuesLstPtsMiseAEchelleV1();
+            RefreshDisplayLstPtsMiseAEchelleV1();
+        }
+
+        // ------------------
+        // Voie V2
+        // ------------------
+        private void cbFonctionV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.Function = tC150InFuncV2[cbFonctionV2.SelectedIndex];
+            RefreshControlsV2();
+        }
+
+        /// <summary>
+        /// Twin of RefreshControlsV1. Channel 2 has no frequency or counting functions.
+        /// </summary>
+        private void RefreshControlsV2()
+        {
+            if ((_instrModel == eInstrumentModel.IDENT_DORTALIX_CALYS1500) && (_hardwareVersion == "60V (WEM-41051)"))
+                cbCalVdcV2.Items[3] = @"60V";
+            else
+                cbCalVdcV2.Items[3] = @"50V";
+
+            cbCalVdcV2.SelectedIndex = Array.IndexOf(tC150InCalVdc, _calysInChanV2.CalibreVdc);
+            cbCalIdcV2.SelectedIndex = Array.IndexOf(tC150InCalIdc, _calysInChanV2.CalibreIdc);
+            rbAlimOnIdcV2.Checked = _calysInChanV2.AlimBoucleIdc;
+            rbAlimOffIdcV2.Checked = !_calysInChanV2.AlimBoucleIdc;
+            cbEchIdcV2.SelectedIndex = Array.IndexOf(tC150InEchIdc, _calysInChanV2.EchelleIdc);
+            rbHartOnIdcV2.Checked = _calysInChanV2.CompHartIdc;
+            rbHartOffIdcV2.Checked = !_calysInChanV2.CompHartIdc;
+            RefreshDisplayPanelIdcV2();
+
+            cbCalOhmV2.SelectedIndex = Array.IndexOf(tC150InCalOhm, _calysInChanV2.CalibreOhm);
+            cbRaccOhmV2.SelectedIndex = Array.IndexOf(tC150InRaccOhm, _calysInChanV2.RaccordOhm);
+
+            cbCaptTcV2.SelectedIndex = Array.IndexOf(tC150InCaptTc, _calysInChanV2.CapteurTc);
+            cbUnitTcV2.SelectedIndex = Array.IndexOf(tC150InUnitTc, _calysInChanV2.UniteTc);
+            cbCsfTcV2.SelectedIndex = Array.IndexOf(tC150InCsfTc, _calysInChanV2.CsfTc);
+            tbValCsfTcV2.Text = _calysInChanV2.ValCsfTc.ToString();
+            RefreshDisplayPanelTcV2();
+
+            cbCaptRtV2.SelectedIndex = Array.IndexOf(tC150InCaptRt, _calysInChanV2.CapteurRt);
+            cbRaccRtV2.SelectedIndex = Array.IndexOf(tC150InRaccRt, _calysInChanV2.RaccordRt);
+            cbUnitRtV2.SelectedIndex = Array.IndexOf(tC150InUnitRt, _calysInChanV2.UniteRt);
+
+            cbRaccThermV2.SelectedIndex = Array.IndexOf(tC150InRaccTherm, _calysInChanV2.RaccordTherm);
+            tbCoefAThermV2.Text = _calysInChanV2.CoefATherm.ToString();
+            tbCoefBThermV2.Text = _calysInChanV2.CoefBTherm.ToString();
+            tbCoefCThermV2.Text = _calysInChanV2.CoefCTherm.ToString();
+
+            cbUnitPressV2.SelectedIndex = Array.IndexOf(tC150InUnitPress, _calysInChanV2.UnitePress);
+            cbVarHartV2.SelectedIndex = Array.IndexOf(tC150InVarHart, _calysInChanV2.VariableHart);
+
+            switch (_calysInChanV2.Function)
+            {
+                case eC150InFunc.IDENT_FUNCT_VDC:
+                    pnlVdcV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_IDC:
+                    pnlIdcV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_OHM:
+                    pnlOhmV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_TC:
+                    pnlTcV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_RT:
+                    pnlRtV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_THERM:
+                    pnlThermV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_CONT:
+                    pnlContV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_PRESS:
+                    pnlPressV2.BringToFront();
+                    break;
+                case eC150InFunc.IDENT_FUNCT_HART:
+                    pnlHartV2.BringToFront();
+                    break;
+            }
+
+            ckOnMaEchV2.Checked = _calysInChanV2.MiseEchelleOn;
+            cbFmtMaEchV2.SelectedIndex = Array.IndexOf(tC150MaeFormat, _calysInChanV2.MiseEchelleFmt);
+            tbUnitMaEchV2.Text = _calysInChanV2.MiseEchelleUnit;
+            RefreshColumnTitleMiseAEchelleV2();
+            RefreshDisplayLstPtsMiseAEchelleV2();
+
+            ckOnTareV2.Checked = _calysInChanV2.TareOn;
+            tbValTareV2.Text = _calysInChanV2.ValTare.ToString();
+        }
+
+        private void RefreshColumnTitleMiseAEchelleV2()
+        {
+            string sMesure = _resourceFile.GetString("IDS_MEASURE");
+            string sUnit = _calysInChanV2.GetUnit();
+
+            if (sUnit.Length > 0)
+                sMesure += (@" (" + sUnit + @")");
+
+            dgPtsMaEchV2.Columns[0].HeaderText = sMesure;
+        }
+
+        private void RefreshDisplayLstPtsMiseAEchelleV2()
+        {
+            dgPtsMaEchV2.Rows.Clear();
+
+            for (int i = 0; i < _calysInChanV2.MiseEchellePoints.Count; i++)
+            {
+                dgPtsMaEchV2.Rows.Add();
+
+                dgPtsMaEchV2[0, i].Value = _calysInChanV2.MiseEchellePoints[i].XValue.ToString();
+                dgPtsMaEchV2[1, i].Value = _calysInChanV2.MiseEchellePoints[i].YValue.ToString();
+            }
+            dgPtsMaEchV2.AllowUserToAddRows = _calysInChanV2.MiseEchellePoints.Count < 11;
+        }
+
+        private void cbCalVdcV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.CalibreVdc = tC150InCalVdc[cbCalVdcV2.SelectedIndex];
+        }
+
+        private void cbCalIdcV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.CalibreIdc = tC150InCalIdc[cbCalIdcV2.SelectedIndex];
+            RefreshDisplayPanelIdcV2();
+        }
+
+        private void RefreshDisplayPanelIdcV2()
+        {
+            bool bDisplayPanelIdcExceptIdcOn100mA = _calysInChanV2.CalibreIdc != eC150InCalIdc.IDENT_IDC_CAL_100MA;
+
+            lbAlimIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+            gbAlimIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+            rbAlimOnIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+            rbAlimOffIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+
+            lbEchIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+            cbEchIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+
+            lbCompHartV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+            gbHartIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+            rbHartOnIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+            rbHartOffIdcV2.Visible = bDisplayPanelIdcExceptIdcOn100mA;
+        }
+
+        private void rbAlimOnIdcV2_CheckedChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.AlimBoucleIdc = rbAlimOnIdcV2.Checked;
+        }
+
+        private void cbTypEchelleIdcV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.EchelleIdc = tC150InEchIdc[cbEchIdcV2.SelectedIndex];
+        }
+
+        private void rbHartOnIdcV2_CheckedChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.CompHartIdc = rbHartOnIdcV2.Checked;
+        }
+
+        /// <summary>
+        /// A greyed range (see cbCalOhmV2_DrawItem) is refused: the selection goes back to the
+        /// stored range, which is kept.
+        /// </summary>
+        private void cbCalOhmV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbCalOhmV2.SelectedIndex == -1)
+                return;
+
+            bool[] selectable = (_instrModel == eInstrumentModel.IDENT_DORTALIX_CALYS150 && _hardwareVersion == "A")
+                ? cbCalOhmV2_SelectableIndexes_verA : cbCalOhmV2_SelectableIndexes_verB;
+
+            if (selectable[cbCalOhmV2.SelectedIndex])
+                _calysInChanV2.CalibreOhm = tC150InCalOhm[cbCalOhmV2.SelectedIndex];
+            else
+                cbCalOhmV2.SelectedIndex = Array.IndexOf(tC150InCalOhm, _calysInChanV2.CalibreOhm);
+        }
+
+        private void cbRaccordOhmV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.RaccordOhm = tC150InRaccOhm[cbRaccOhmV2.SelectedIndex];
+        }
+
+        private void cbCapteurTcV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.CapteurTc = tC150InCaptTc[cbCaptTcV2.SelectedIndex];
+        }
+
+        private void cbUnitTcV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.UniteTc = tC150InUnitTc[cbUnitTcV2.SelectedIndex];
+            RefreshColumnTitleMiseAEchelleV2();
+        }
+
+        private void cbCsfTcV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.CsfTc = tC150InCsfTc[cbCsfTcV2.SelectedIndex];
+            RefreshDisplayPanelTcV2();
+        }
+
+        private void RefreshDisplayPanelTcV2()
+        {
+            bool bCsfTcEditable = _calysInChanV2.CsfTc == eC150InCsfTc.IDENT_TC_CSF_PROG;
+
+            tbValCsfTcV2.Visible = bCsfTcEditable;
+            lbValCsfTcV2.Visible = bCsfTcEditable;
+        }
+
+        private void cbCapteurRtV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.CapteurRt = tC150InCaptRt[cbCaptRtV2.SelectedIndex];
+        }
+
+        private void cbRaccordRtV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.RaccordRt = tC150InRaccRt[cbRaccRtV2.SelectedIndex];
+        }
+
+        private void cbUnitRtV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.UniteRt = tC150InUnitRt[cbUnitRtV2.SelectedIndex];
+            RefreshColumnTitleMiseAEchelleV2();
+        }
+
+        private void cbRaccThermV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.RaccordTherm = tC150InRaccTherm[cbRaccThermV2.SelectedIndex];
+        }
+
+        private void cbUnitPressV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.UnitePress = tC150InUnitPress[cbUnitPressV2.SelectedIndex];
+            RefreshColumnTitleMiseAEchelleV2();
+        }
+
+        private void cbVarHartV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.VariableHart = tC150InVarHart[cbVarHartV2.SelectedIndex];
+        }
+
+        private void tbValCsfTcV2_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbValCsfTcV2, e);
+        }
+
+        private void tbValCsfTcV2_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbValCsfTcV2, delegate(double val) { _calysInChanV2.ValCsfTc = val; });
+        }
+
+        private void tbCoefAThermV2_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbCoefAThermV2, e);
+        }
+
+        private void tbCoefAThermV2_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbCoefAThermV2, delegate(double val) { _calysInChanV2.CoefATherm = val; });
+        }
+
+        private void tbCoefBThermV2_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbCoefBThermV2, e);
+        }
+
+        private void tbCoefBThermV2_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbCoefBThermV2, delegate(double val) { _calysInChanV2.CoefBTherm = val; });
+        }
+
+        private void tbCoefCThermV2_Validating(object sender, CancelEventArgs e)
+        {
+            NumberBoxValidating(tbCoefCThermV2, e);
+        }
+
+        private void tbCoefCThermV2_Validated(object sender, EventArgs e)
+        {
+            NumberBoxValidated(tbCoefCThermV2, delegate(double val) { _calysInChanV2.CoefCTherm = val; });
+        }
+
+        private void ckOnMaEchV2_CheckedChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.MiseEchelleOn = ckOnMaEchV2.Checked;
+        }
+
+        private void cbFmtMaEchV2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.MiseEchelleFmt = tC150MaeFormat[cbFmtMaEchV2.SelectedIndex];
+        }
+
+        private void tbUnitMaEchV2_TextChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.MiseEchelleUnit = tbUnitMaEchV2.Text;
+        }
+
+        private void dgPtsMaEchV2_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            ScalingCellValidating(dgPtsMaEchV2, e);
+        }
+
+        private void dgPtsMaEchV2_Validated(object sender, EventArgs e)
+        {
+            GetValuesLstPtsMiseAEchelleV2();
+            RefreshDisplayLstPtsMiseAEchelleV2();
+        }
+
+        // ------------------
+        // Pour toutes voies
+        // ------------------
+
+        /// <summary>
+        /// Checks a number box like tbValTareV2_Validating: a text that is not a number keeps the
+        /// focus in the box, shows the error and raises paramValidation(true).
+        /// </summary>
+        private void NumberBoxValidating(TextBox tb, CancelEventArgs e)
+        {
+            double valDbl = 0;
+            e.Cancel = !CInstrument.StringToDecimal(tb.Text, ref valDbl);
+            if (e.Cancel)
+            {
+                errorProvider.SetError(tb, _resourceFile.GetString("IDS_FIELD_MUST_BE_A_NUMBER"));
+                tb.Select(0, tb.Text.Length);
+                if (paramValidation != null)
+                {
+                    paramValidation(this, new ParamValidationEventArgs(true));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Follows a Validating that was not cancelled: stores the value, clears the error and
+        /// raises paramValidation(false).
+        /// </summary>
+        private void NumberBoxValidated(TextBox tb, Action<double> store)
+        {
+            double val = 0;
+            CInstrument.StringToDecimal(tb.Text, ref val);
+            store(val);
+            errorProvider.SetError(tb, "");
+            if (paramValidation != null)
+            {
+                paramValidation(this, new ParamValidationEventArgs(false));
+            }
+        }
+
+        /// <summary>
+        /// A scaling cell holds a number or nothing; an empty cell's row is dropped when the points
+        /// are read back.
+        /// </summary>
+        private void ScalingCellValidating(DataGridView dg, DataGridViewCellValidatingEventArgs e)
+        {
+            double val = 0;
+            string text = Convert.ToString(e.FormattedValue);
+            e.Cancel = (text.Length != 0) && !CInstrument.StringToDecimal(text, ref val);
+            dg.Rows[e.RowIndex].ErrorText = e.Cancel ? _resourceFile.GetString("IDS_FIELD_MUST_BE_A_NUMBER") : "";
+            if (paramValidation != null)
+            {
+                paramValidation(this, new ParamValidationEventArgs(e.Cancel));
+            }
+        }
+
+        #region Form Methods
+
+        /// <summary>
+        /// Get the current values of the Calys150Chan scaling points
+        /// </summary>
+        private void GetValuesLstPtsMiseAEchelleV2()
+        {
+            string strX;
+            string strY;
+
+            // Commit any cell still being edited, so the value typed last is part of the read
+            // below.
+            dgPtsMaEchV2.CommitEdit(DataGridViewDataErrorContexts.Commit);
+
+            // The list is rebuilt from the grid. Rows with a null, empty or unparsable X or Y are
+            // dropped, including the blank new-entry row.
+            _calysInChanV2.MiseEchellePoints.Clear();
+            for (int i = 0; i < dgPtsMaEchV2.RowCount; i++)
+            {
+                strX = (string)dgPtsMaEchV2[0, i].Value;
+                strY = (string)dgPtsMaEchV2[1, i].Value;
+
+                if ((strX != null) && (strY != null))
+                {
+                    ScalingPoint oPoint = new ScalingPoint();
+                    if ((strX.Length != 0) && (strY.Length != 0) && 
+                        (CInstrument.StringToDecimal(strX, ref oPoint.XValue)) &&
+                        (CInstrument.StringToDecimal(strY, ref oPoint.YValue)))
+                    {
+                        _calysInChanV2.MiseEchellePoints.Add(oPoint);
+                    }
+                }
+            }
+            // Keeps the stored points sorted however the rows were typed in the grid.
+            _calysInChanV2.MiseEchellePoints.Sort();
+        }
+
+        private void dgPtsMaEchV2_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            // New rows stay allowed only while RowCount, which includes the new-entry row, is 11
+            // or less.
+            dgPtsMaEchV2.AllowUserToAddRows = dgPtsMaEchV2.RowCount <= 11;
+        }
+
+        /// <summary>
+        /// Refresh display when the user cicks this button
+        /// </summary>
+        private void btTriMaEchV2_Click(object sender, EventArgs e)
+        {
+            RefreshDisplayLstPtsMiseAEchelleV2();
+        }
+
+        /// <summary>
+        /// Permet d'effectuer des opérations sur une colonne facilement en cliquant simplement sur le titre.</summary>
+        private void dgPtsMaEchV2_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Only the first column's header re-reads and re-sorts the grid.
+            if (e.ColumnIndex == 0)
+            {
+                GetValuesLstPtsMiseAEchelleV2();
+                RefreshDisplayLstPtsMiseAEchelleV2();
+            }
+        }
+
+        private void ckOnTareV2_CheckedChanged(object sender, EventArgs e)
+        {
+            _calysInChanV2.TareOn = ckOnTareV2.Checked;
+        }
+
+        private void tbValTareV2_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            double valDbl = 0;
+
+            // Cancelling keeps focus in the box until the text parses as a number.
+            e.Cancel = !CInstrument.StringToDecimal(tbValTareV2.Text, ref valDbl);
+
+            if (e.Cancel)
+            {
+                errorProvider.SetError(tbValTareV2, _resourceFile.GetString("IDS_FIELD_MUST_BE_A_NUMBER"));
+                tbValTareV2.Select(0, tbValTareV2.Text.Length);
+
+                // Listeners of paramValidation get true after a failed check and false after a passed one.
+                if (paramValidation != null)
+                {
+                    this.paramValidation(this, new ParamValidationEventArgs(true));
+                }
+            }
+        }
+
+        private void tbValTareV2_Validated(object sender, EventArgs e)
+        {
+            double val = 0;
+            // The result can be ignored because Validated only follows a Validating that was not
+            // cancelled, so the text already parsed.
+            CInstrument.StringToDecimal(tbValTareV2.Text, ref val);
+            _calysInChanV2.ValTare = val;            
+            errorProvider.SetError(tbValTareV2, "");
+
+            if (paramValidation != null)
+            {
+                this.paramValidation(this, new ParamValidationEventArgs(false));
+            }
+        }
+
+        /// <summary>
+        /// Graphical display of the selectable / unselectable index
+        /// </summary>
+        private void cbCalOhmV2_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            bool indexSelectable = true;
+
+            // Index is -1 when there is no item to draw.
+            if(e.Index != -1)
+            {
+                // Only CALYS150 with hardware version "A" uses the verA table. Every other model and
+                // version uses verB. Both tables must hold an entry for every item in the list.
+                if (_instrModel == eInstrumentModel.IDENT_DORTALIX_CALYS150 && _hardwareVersion == "A")
+                {
+                    indexSelectable = cbCalOhmV2_SelectableIndexes_verA[e.Index];
+                }
+                else
+                {
+                    indexSelectable = cbCalOhmV2_SelectableIndexes_verB[e.Index];
+                }
+
+                Color Col0 = this.cbCalOhmV2.ForeColor;
+                Color Col1 = this.cbCalOhmV2.BackColor;
+                Color Col2 = e.ForeColor;
+                Color Col3 = e.BackColor;
+
+                if (indexSelectable == false)
+                {                    
+                    // Unselectable entries get no highlight or focus rectangle.
+                    e.Graphics.DrawString(this.cbCalOhmV2.Items[e.Index].ToString(), this.cbCalOhmV2.Font, Brushes.LightGray, e.Bounds);
+                }
+                else
+                {
+                    e.DrawBackground();
+                    e.Graphics.DrawString(this.cbCalOhmV2.Items[e.Index].ToString(), this.cbCalOhmV2.Font, Brushes.Black, e.Bounds);
+                    e.DrawFocusRectangle();                    
+                }
+                Color Col4 = e.ForeColor;
+                Color Col5 = e.BackColor;                
+            }
+        }
+
+        #endregion
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
     }
 }

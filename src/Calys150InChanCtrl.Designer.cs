@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Text;
 
-using Dortalix;
 using System.Collections.Generic;
 
 namespace ElriLin
