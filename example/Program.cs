@@ -18,7 +18,13 @@ namespace ElriLin.Example
         TcTm66InChan _tcTmChan = new TcTm66InChan(eInstrumentModel.IDENT_DORTALIX_TM6630);
         Microcal20Configuration _microcal = new Microcal20Configuration("Microcal 20");
 
+        InstrInFunct _calysInFunct = new InstrInFunct();
+        Calys150Setup _calysSetup = new Calys150Setup();
+        InstrInFunct _calys75InFunct = new InstrInFunct();
+
         Calys150InChanCtrl _calysChanCtrl = new Calys150InChanCtrl();
+        Calys150InFunctCtrl _calysInFunctCtrl = new Calys150InFunctCtrl();
+        Calys75InFunctCtrl _calys75InFunctCtrl = new Calys75InFunctCtrl();
 
         TabControl _tabs = new TabControl();
         TextBox _path = new TextBox();
@@ -47,12 +53,19 @@ namespace ElriLin.Example
             Controls.Add(bar);
 
             AddTab("Calys 150 inputs", _calysChanCtrl);
+            _calysInFunctCtrl.InitAllControls(Calys150InFunctCtrl.FUNCT_CHOICE_MODE_CALIB_CH1);
+            AddTab("Calys 150 calibration", _calysInFunctCtrl);
+            AddTab("Calys 150 setup", new Calys150SetupCtrl(_calysSetup));
+            _calys75InFunct.CalibreIdc = eCalibreIdc.IDENT_IDC_CAL_4TO20MA;
+            AddTab("Calys 75 calibration", _calys75InFunctCtrl);
             BindEditors();
         }
 
         void BindEditors()
         {
             _calysChanCtrl.SetDataControls(_calysChan1, _calysChan2, eInstrumentModel.IDENT_DORTALIX_CALYS150, "A");
+            _calysInFunctCtrl.SetDataControls(_calysInFunct, Calys150InFunctCtrl.FUNCT_CHOICE_MODE_CALIB_CH1, eInstrumentModel.IDENT_DORTALIX_CALYS150, "A");
+            _calys75InFunctCtrl.SetDataControls(_calys75InFunct);
         }
 
         void AddTab(string title, Control editor)
