@@ -21,10 +21,15 @@ namespace ElriLin.Example
         InstrInFunct _calysInFunct = new InstrInFunct();
         Calys150Setup _calysSetup = new Calys150Setup();
         InstrInFunct _calys75InFunct = new InstrInFunct();
+        TcTm66Comm _tcTmComm = new TcTm66Comm();
+        TcTm66MemoryParam _tcTmMemory = new TcTm66MemoryParam();
 
         Calys150InChanCtrl _calysChanCtrl = new Calys150InChanCtrl();
         Calys150InFunctCtrl _calysInFunctCtrl = new Calys150InFunctCtrl();
         Calys75InFunctCtrl _calys75InFunctCtrl = new Calys75InFunctCtrl();
+        Microcal20OutChanCtrl _microcalOutCtrl = new Microcal20OutChanCtrl();
+        TcTm66CommCtrl _tcTmCommCtrl = new TcTm66CommCtrl();
+        TcTm66MemoryCtrl _tcTmMemoryCtrl = new TcTm66MemoryCtrl();
 
         TabControl _tabs = new TabControl();
         TextBox _path = new TextBox();
@@ -58,6 +63,10 @@ namespace ElriLin.Example
             AddTab("Calys 150 setup", new Calys150SetupCtrl(_calysSetup));
             _calys75InFunct.CalibreIdc = eCalibreIdc.IDENT_IDC_CAL_4TO20MA;
             AddTab("Calys 75 calibration", _calys75InFunctCtrl);
+            _microcalOutCtrl.InstrModel = "Microcal 20";
+            AddTab("Microcal 20 output", _microcalOutCtrl);
+            AddTab("TC/TM 66 link", _tcTmCommCtrl);
+            AddTab("TC/TM 66 memory", _tcTmMemoryCtrl);
             BindEditors();
         }
 
@@ -66,6 +75,9 @@ namespace ElriLin.Example
             _calysChanCtrl.SetDataControls(_calysChan1, _calysChan2, eInstrumentModel.IDENT_DORTALIX_CALYS150, "A");
             _calysInFunctCtrl.SetDataControls(_calysInFunct, Calys150InFunctCtrl.FUNCT_CHOICE_MODE_CALIB_CH1, eInstrumentModel.IDENT_DORTALIX_CALYS150, "A");
             _calys75InFunctCtrl.SetDataControls(_calys75InFunct);
+            _microcalOutCtrl.SetDataControls(_microcal.COutChan);
+            _tcTmCommCtrl.SetDataControls(_tcTmComm);
+            _tcTmMemoryCtrl.SetDataControls(_tcTmMemory);
         }
 
         void AddTab(string title, Control editor)
