@@ -49,6 +49,7 @@ namespace ElriLin.Tests
         [Fact]
         public void Signatures_ChangeWithAnySavedField()
         {
+            Assert.Equal(0xCBF43926u, CCrc32.BufferCRC32(System.Text.Encoding.ASCII.GetBytes("123456789")));
             Calys150InChan chan = EditedChannel();
             int sign = chan.GetSignature();
             chan.MiseEchellePoints[2].YValue = 41.0;
