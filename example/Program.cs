@@ -112,7 +112,7 @@ namespace ElriLin.Example
         {
             using (DatacalFileStream fs = new DatacalFileStream(path, FileMode.Open, FileAccess.Read))
             {
-                fs.FileVersion = new Version((string)new BinaryFormatter().Deserialize(fs));
+                fs.FileVersion = new Version((string)new BinaryFormatter { Binder = new DatacalBinder() }.Deserialize(fs));
                 _calysChan1.Deserialize(fs, null);
                 _calysChan2.Deserialize(fs, null);
                 _tcTmChan.Deserialize(fs);

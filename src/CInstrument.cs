@@ -42,6 +42,7 @@ namespace ElriLin
         public static List<ScalingPoint> DeserializeScalingPoint(Stream st)
         {
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new DatacalBinder();
             List<ScalingPoint> lstSp = new List<ScalingPoint>();
             int numberSp = (int)formatter.Deserialize(st);
             for (int i = 0; i < numberSp; i++)
@@ -54,11 +55,27 @@ namespace ElriLin
         }
 
         /// <summary>
+        /// CRC-32 over the hashes of Y then X of each point, in list order, so that a swap, a
+        /// point with X equal to Y or a repeated point changes it.
+        /// </summary>
+        internal static int GetScalingPointSignature(List<ScalingPoint> lstSp)
+        {
+            List<byte> bytes = new List<byte>();
+            foreach (ScalingPoint sp in lstSp)
+            {
+                bytes.AddRange(BitConverter.GetBytes(sp.YValue.GetHashCode()));
+                bytes.AddRange(BitConverter.GetBytes(sp.XValue.GetHashCode()));
+            }
+            return (int)CCrc32.BufferCRC32(bytes.ToArray());
+        }
+
+        /// <summary>
         /// Files whose FileVersion major is below 2 stored the whole list as one object.
         /// </summary>
         public static List<ScalingPoint> DeserializeScalingPointV1(Stream st)
         {
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new DatacalBinder();
             return (List<ScalingPoint>)formatter.Deserialize(st);
         }
     }

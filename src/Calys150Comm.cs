@@ -890,7 +890,7 @@ namespace ElriLin
                     senseMeasCmdLine += "FREQ\n";
                     break;
                 case eInOutFunction.IDENT_FUNCT_PRESS:
-                    senseMeasCmdLine += "PRES";
+                    senseMeasCmdLine += "PRES\n";
                     break;
             }
             return senseMeasCmdLine;

@@ -284,6 +284,7 @@ namespace ElriLin
 			else { return; }
 
 			BinaryFormatter binFmt = new BinaryFormatter();
+			binFmt.Binder = new DatacalBinder();
 
 			_function = (eC150InFunc)binFmt.Deserialize(pStm);
 			_calibreVdc = (eC150InCalVdc)binFmt.Deserialize(pStm);
@@ -332,12 +333,7 @@ namespace ElriLin
 		//========================================================================
 		public int GetSignature()
 		{
-			int _sign = 0;
-			foreach (ScalingPoint sp in _miseEchellePoints)
-			{
-				_sign ^= sp.YValue.GetHashCode();
-				_sign ^= sp.XValue.GetHashCode();
-			}
+			int _sign = CInstrument.GetScalingPointSignature(_miseEchellePoints);
 			int[] tbSignInt = {
 								_sign ^ _function.GetHashCode(),
 								_calibreVdc.GetHashCode(),

@@ -433,8 +433,7 @@ namespace ElriLin
                         return -1;
                 }
 
-                // Read the display unit. This switch has no default: any other text leaves UniteRt
-                // unchanged and the method still returns 0.
+                // Read the display unit
                 param12 = "";
                 if (paramTable[3] != null)
                     param12 = paramTable[3].Trim(this._trimChar).ToUpperInvariant();
@@ -447,6 +446,8 @@ namespace ElriLin
                     case "DISP OHM":
                         outFunct.UniteRt = eUnit.IDENT_UNIT_OHM;
                         break;
+                    default:
+                        return -1;
                 }
             }
 

@@ -159,6 +159,8 @@ namespace ElriLin
 
         private void cbCalIdc_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // A range absent from the list (100 mA) clears the selection: keep it.
+            if (cbCalIdc.SelectedIndex < 0) return;
             _cInFunct.CalibreIdc = tC75InCalIdc[cbCalIdc.SelectedIndex];
             RefreshDisplayPanelIdc();
         }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 namespace ElriLin
@@ -77,6 +79,7 @@ namespace ElriLin
 		public void Deserialize(System.IO.Stream st)
 		{
 			BinaryFormatter bf = new BinaryFormatter();
+			bf.Binder = new DatacalBinder();
 			this.measure = (double)bf.Deserialize(st);
 			this.timeStamp = (double)bf.Deserialize(st);
 			this.erreur = (int)bf.Deserialize(st);
@@ -130,6 +133,7 @@ namespace ElriLin
 		public void Deserialize(DatacalFileStream fs)
 		{
 			BinaryFormatter bf = new BinaryFormatter();
+			bf.Binder = new DatacalBinder();
 			this.setPoint = (double)bf.Deserialize(fs);
 			this.readMeasure = (double)bf.Deserialize(fs);
 			this.trueMeasure = (double)bf.Deserialize(fs);
@@ -162,6 +166,28 @@ namespace ElriLin
 			:base(path, mode, access)
 		{
 			this._fileVersion = new System.Version();
+		}
+	}
+	#endregion
+	//****************************************************************************************************//
+	//Ne laisse construire, à la lecture d'un fichier, que les types que les Serialize y écrivent
+	#region DatacalBinder
+	internal sealed class DatacalBinder : SerializationBinder
+	{
+		private static readonly Type[] _types = { typeof(bool), typeof(int), typeof(double), typeof(string),
+			typeof(DateTime), typeof(ScalingPoint), typeof(List<ScalingPoint>) };
+
+		public override Type BindToType(string assemblyName, string typeName)
+		{
+			foreach (Type t in _types)
+			{
+				if (typeName == t.FullName)
+					return t;
+			}
+			Type e = typeof(DatacalBinder).Assembly.GetType(typeName);
+			if (e != null && e.IsEnum)
+				return e;
+			throw new SerializationException(typeName);
 		}
 	}
 	#endregion

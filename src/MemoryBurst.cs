@@ -221,6 +221,7 @@ namespace ElriLin
 		public void Deserialize(ElriLin.DatacalFileStream fs, bool bWithMemPoints)
 		{
 			BinaryFormatter formatter = new BinaryFormatter();
+			formatter.Binder = new DatacalBinder();
 			_name = (string)formatter.Deserialize(fs);
 			_typeEnreg = (eMemoryTypeEnreg)formatter.Deserialize(fs);
 			_dateFirstPoint = (DateTime)formatter.Deserialize(fs);
@@ -433,6 +434,7 @@ namespace ElriLin
 		static public List<MemoryPoint> DeserializeMemoryPoints(System.IO.Stream st)
 		{
 			BinaryFormatter formatter = new BinaryFormatter();
+			formatter.Binder = new DatacalBinder();
 			List<MemoryPoint> lstMp = new List<MemoryPoint>();
 
 			int numberMp = (int)formatter.Deserialize(st);

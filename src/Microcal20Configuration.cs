@@ -126,6 +126,7 @@ namespace ElriLin
         public void Deserialize(DatacalFileStream fs)
         {
             BinaryFormatter f = new BinaryFormatter();
+            f.Binder = new DatacalBinder();
             this._name = (string)f.Deserialize(fs);
             _cInChan1.Deserialize(fs, null);
             _cInChan2.Deserialize(fs, null);
@@ -150,7 +151,7 @@ namespace ElriLin
             int iLinSign = 0;
             foreach (Microcal20Linearity cLin in this._lstLinearities)
             {
-                iLinSign ^= cLin.GetSignature();
+                iLinSign = iLinSign * 31 + cLin.GetSignature();
             }
             int[] buf = new int[7] {iLinSign ,
                                     _name.GetHashCode(),

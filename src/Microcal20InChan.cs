@@ -80,6 +80,7 @@ namespace ElriLin
             else { return; }
 
             BinaryFormatter binFmt = new BinaryFormatter();
+            binFmt.Binder = new DatacalBinder();
 
             _function = (eMC20InFunc)binFmt.Deserialize(pStm);
             _calibreVdc = (eMC20InCalVdc)binFmt.Deserialize(pStm);

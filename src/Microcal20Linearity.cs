@@ -43,6 +43,7 @@ namespace ElriLin
         public void Deserialize(DatacalFileStream fs)
         {
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new DatacalBinder();
             _name = (string)bf.Deserialize(fs);
             _family = (eMC20LocalLinFamily)bf.Deserialize(fs);
             _outUnit = (eMC20LinearityLocalOutUnit)bf.Deserialize(fs);
@@ -52,12 +53,7 @@ namespace ElriLin
 
         public int GetSignature()
         {
-            int val = 0;
-            foreach (ScalingPoint pt in _points)
-            {
-                val ^= pt.YValue.GetHashCode();
-                val ^= pt.XValue.GetHashCode();
-            }
+            int val = CInstrument.GetScalingPointSignature(_points);
             int[] ltab = new int[] {
                 val,
                 _name.GetHashCode(),

@@ -84,6 +84,7 @@ namespace ElriLin
             else { return; }
 
             BinaryFormatter binFmt = new BinaryFormatter();
+            binFmt.Binder = new DatacalBinder();
 
             _function = (eMC20OutFunc)binFmt.Deserialize(pStm);
             _calibreVdc = (eMC20OutCalVdc)binFmt.Deserialize(pStm);

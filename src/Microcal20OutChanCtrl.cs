@@ -297,7 +297,8 @@ namespace ElriLin
         void cbCalVdc_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Only used for models without "3926"; both VDC combos write the same CalibreVdc
-            // property.
+            // property. A range of the other list clears the selection: keep it.
+            if (cbCalVdc.SelectedIndex < 0) return;
             _Microcal20OutChan.CalibreVdc = tMC20OutCalVdc[cbCalVdc.SelectedIndex];
         }
 
@@ -363,6 +364,7 @@ namespace ElriLin
         {
             // Only used for models containing "3926", and it maps through
             // tMC20OutCalVdcMicrocalIS, not tMC20OutCalVdc.
+            if (cmbCalVdcMicrocalIS.SelectedIndex < 0) return;
             _Microcal20OutChan.CalibreVdc = tMC20OutCalVdcMicrocalIS[cmbCalVdcMicrocalIS.SelectedIndex];
         }
 

@@ -251,6 +251,7 @@ namespace ElriLin
         public void Deserialize(DatacalFileStream fs)
         {
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new DatacalBinder();
 
             // Common properties
             _instrModel = (eInstrumentModel)bf.Deserialize(fs);
@@ -285,14 +286,9 @@ namespace ElriLin
         {
             int[] ltab;
             byte[] lbyte;
-            int val = 0;
 
             // scaling points
-            foreach (var pt in _miseEchellePoints)
-            {
-                val ^= pt.YValue.GetHashCode();
-                val ^= pt.XValue.GetHashCode();
-            }
+            int val = CInstrument.GetScalingPointSignature(_miseEchellePoints);
 
             // Common properties
             ltab = new int[] {

@@ -42,6 +42,7 @@ namespace ElriLin
         public void Deserialize(DatacalFileStream fs)
         {
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new DatacalBinder();
             _measureQty = (int)bf.Deserialize(fs);
             _recordingPeriod = (eMemoryPeriod)bf.Deserialize(fs);
             _triggerType = (eMemoryTrigger)bf.Deserialize(fs);

@@ -82,6 +82,8 @@ namespace ElriLin.Tests
                 Assert.True(alim.Visible);
                 Editors.Find<RadioButton>(ctrl, "rbAlimOnIdc").Checked = true;
                 Editors.Find<ComboBox>(ctrl, "cbFonction").SelectedIndex = 2;
+                // A new calibration holds the 100 mA range, which the range list lacks.
+                ctrl.SetDataControls(new InstrInFunct());
             }
             Assert.Equal(eCalibreIdc.IDENT_IDC_CAL_4TO20MA, _funct.CalibreIdc);
             Assert.True(_funct.AlimBoucleIdc);

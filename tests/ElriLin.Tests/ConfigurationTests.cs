@@ -147,6 +147,23 @@ namespace ElriLin.Tests
         }
 
         [Fact]
+        public void HostFile_ForeignTypeInAFieldPlace_IsRefused()
+        {
+            string path = Files.NewPath();
+            using (DatacalFileStream fs = Files.Write(path, V2)) new BinaryFormatter().Serialize(fs, new Version(5, 0));
+            Action<DatacalFileStream>[] readers = {
+                fs => new Calys150InChan().Deserialize(fs, null),
+                fs => new TcTm66InChan(eInstrumentModel.IDENT_DORTALIX_TM6630).Deserialize(fs),
+                fs => new Microcal20Configuration().Deserialize(fs),
+                fs => new MemoryBurst().Deserialize(fs, true),
+                fs => new MemoryPoint().Deserialize(fs) };
+            foreach (Action<DatacalFileStream> read in readers)
+                using (DatacalFileStream fs = Files.Read(path, V2))
+                    Assert.Throws<SerializationException>(() => read(fs));
+            File.Delete(path);
+        }
+
+        [Fact]
         public void InstrAxMemStream_VersionHeaderAndFileVersionMapping()
         {
             InstrAxMemStream ms = new InstrAxMemStream(new Version(2, 11, 3, 4));

@@ -21,6 +21,8 @@ namespace ElriLin.Tests
                 Editors.Find<ComboBox>(ctrl, "cbFonction").SelectedIndex = 4;
                 Editors.Find<ComboBox>(ctrl, "cbCaptRt").SelectedIndex = 16;
                 Editors.Find<ComboBox>(ctrl, "cbNormLinRt").SelectedIndex = 0;
+                // A channel set up on a 3926: its 12 V range is not in this model's list.
+                ctrl.SetDataControls(new Microcal20OutChan { CalibreVdc = eMC20OutCalVdc.IDENT_VDC_CAL_12V });
             }
             Assert.Equal(eMC20OutCalVdc.IDENT_VDC_CAL_20V, chan.CalibreVdc);
             Assert.Equal(eMC20OutFunc.IDENT_FUNCT_RT, chan.Function);
@@ -33,6 +35,7 @@ namespace ElriLin.Tests
             {
                 ctrl.SetDataControls(chan);
                 Editors.Find<ComboBox>(ctrl, "cmbCalVdcMicrocalIS").SelectedIndex = 2;
+                ctrl.SetDataControls(new Microcal20OutChan { CalibreVdc = eMC20OutCalVdc.IDENT_VDC_CAL_20V });
             }
             Assert.Equal(eMC20OutCalVdc.IDENT_VDC_CAL_12V, chan.CalibreVdc);
         }
