@@ -28,26 +28,25 @@ namespace ElriLin
 		#region public ICloneable.Clone()
 		public object Clone()
 		{
-			MemoryPoint lefalse = (MemoryPoint)(this.MemberwiseClone());
-			return (lefalse);
+			return this.MemberwiseClone();
 		}
 		#endregion
 
 		#region public GetSignature()
 		public int GetSignature()
 		{
-			int[] nabaz = new int[3];
-			nabaz[0] = this.measure.GetHashCode();
-			nabaz[1] = this.timeStamp.GetHashCode();
-			nabaz[2] = this.erreur.GetHashCode();
-			byte[] sarak = new byte[nabaz.Length * 4];
-			for(int i=0; i < nabaz.Length; i++)
+			int[] hashes = new int[3];
+			hashes[0] = this.measure.GetHashCode();
+			hashes[1] = this.timeStamp.GetHashCode();
+			hashes[2] = this.erreur.GetHashCode();
+			byte[] bytes = new byte[hashes.Length * 4];
+			for(int i=0; i < hashes.Length; i++)
 			{
-				byte[] b = BitConverter.GetBytes(nabaz[i]);
+				byte[] b = BitConverter.GetBytes(hashes[i]);
 				for(int j=0; j < 4; j++)
-					sarak[4*i+j] = b[j];
+					bytes[4*i+j] = b[j];
 			}
-			return (int)CCrc32.BufferCRC32(sarak);
+			return (int)CCrc32.BufferCRC32(bytes);
 		}
 		#endregion
 
@@ -100,15 +99,14 @@ namespace ElriLin
 		public CalibrationPoint(double setp, double rmeas, double tmeas)
 		{
 			this.setPoint = setp;
-			this.readMeasure = rmeas;;
+			this.readMeasure = rmeas;
 			this.trueMeasure = tmeas;
 		}
 		
 		#region public ICloneable.Clone()
 		public object Clone()
 		{
-			CalibrationPoint lefalse = (CalibrationPoint)(this.MemberwiseClone());
-			return (lefalse);
+			return this.MemberwiseClone();
 		}
 		#endregion
 

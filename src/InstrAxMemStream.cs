@@ -46,7 +46,6 @@ namespace ElriLin
     public void DeserializeVersion()
     { 
       BinaryFormatter bf = new BinaryFormatter(); 
-      bf.Binder = new DatacalBinder();
       bf.Binder = new Int32OnlyBinder();
         
       // The four reads must stay in the order SerializeVersion writes them (Major, Minor, Build,

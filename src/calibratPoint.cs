@@ -40,8 +40,7 @@ namespace ElriLin
 	    public Object Clone()
         {
             // All fields are values, so the memberwise copy is fully independent of the original.
-            calibratPoint h = (calibratPoint)MemberwiseClone();
-            return h;
+            return MemberwiseClone();
         }
 
         // подпись
