@@ -233,8 +233,8 @@ namespace ElriLin
 		{
 			Stream pStm = null;
 
-			if (fs != null) { pStm = (Stream)fs; }
-			else if (ms != null) { pStm = (Stream)ms; }
+			if (fs != null) { pStm = fs; }
+			else if (ms != null) { pStm = ms; }
 			else { return; }
 
 			BinaryFormatter binFmt = new BinaryFormatter();
@@ -279,8 +279,8 @@ namespace ElriLin
 		{
 			Stream pStm = null;
 
-			if (fs != null) { pStm = (Stream)fs; }
-			else if (ms != null) { pStm = (Stream)ms; }
+			if (fs != null) { pStm = fs; }
+			else if (ms != null) { pStm = ms; }
 			else { return; }
 
 			BinaryFormatter binFmt = new BinaryFormatter();
@@ -313,13 +313,11 @@ namespace ElriLin
 			_miseEchelleFmt = (eC150MaeFormat)binFmt.Deserialize(pStm);
 			_miseEchelleUnit = (string)binFmt.Deserialize(pStm);
 
-			bool ret = false;
 			if (fs != null && fs.FileVersion.Major < 2)
 			{
 				this._miseEchellePoints = CInstrument.DeserializeScalingPointV1(pStm);
-				ret = true;
 			}
-			if (!ret)
+			else
 			{
 				this._miseEchellePoints = CInstrument.DeserializeScalingPoint(pStm);
 			}
@@ -333,9 +331,9 @@ namespace ElriLin
 		//========================================================================
 		public int GetSignature()
 		{
-			int _sign = CInstrument.GetScalingPointSignature(_miseEchellePoints);
+			int sign = CInstrument.GetScalingPointSignature(_miseEchellePoints);
 			int[] tbSignInt = {
-								_sign ^ _function.GetHashCode(),
+								sign ^ _function.GetHashCode(),
 								_calibreVdc.GetHashCode(),
 								_calibreIdc.GetHashCode(),
 								_alimBoucleIdc.GetHashCode(),

@@ -55,8 +55,8 @@ namespace ElriLin
         {
             Stream pStm = null;
 
-            if (fs != null) { pStm = (Stream)fs; }
-            else if (ms != null) { pStm = (Stream)ms; }
+            if (fs != null) { pStm = fs; }
+            else if (ms != null) { pStm = ms; }
             else { return; }
 
             BinaryFormatter binFmt = new BinaryFormatter();
@@ -79,8 +79,8 @@ namespace ElriLin
         {
             Stream pStm = null;
 
-            if (fs != null) { pStm = (Stream)fs; }
-            else if (ms != null) { pStm = (Stream)ms; }
+            if (fs != null) { pStm = fs; }
+            else if (ms != null) { pStm = ms; }
             else { return; }
 
             BinaryFormatter binFmt = new BinaryFormatter();
