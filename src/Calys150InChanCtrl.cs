@@ -1146,11 +1146,6 @@ namespace ElriLin
                     indexSelectable = cbCalOhmV2_SelectableIndexes_verB[e.Index];
                 }
 
-                Color Col0 = this.cbCalOhmV2.ForeColor;
-                Color Col1 = this.cbCalOhmV2.BackColor;
-                Color Col2 = e.ForeColor;
-                Color Col3 = e.BackColor;
-
                 if (indexSelectable == false)
                 {                    
                     // Unselectable entries get no highlight or focus rectangle.
@@ -1162,8 +1157,6 @@ namespace ElriLin
                     e.Graphics.DrawString(this.cbCalOhmV2.Items[e.Index].ToString(), this.cbCalOhmV2.Font, Brushes.Black, e.Bounds);
                     e.DrawFocusRectangle();                    
                 }
-                Color Col4 = e.ForeColor;
-                Color Col5 = e.BackColor;                
             }
         }
 
