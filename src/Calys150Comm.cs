@@ -98,8 +98,8 @@ namespace ElriLin
                 // IDC replies must have at least three ';' fields (range, loop supply, scale).
                 // Fewer fields throw IndexOutOfRangeException instead of returning -1.
                 posit = ssParam[1].IndexOf(" ");
-                string loopCodit = ssParam[1].Substring(posit + 1).Trim(_trimChar);
-                switch (loopCodit)
+                string loopSupply = ssParam[1].Substring(posit + 1).Trim(_trimChar);
+                switch (loopSupply)
                 {
                     case "ON":
                         outFunct.AlimBoucleIdc = true;
@@ -816,11 +816,11 @@ namespace ElriLin
             string[] ssParam;
             ssParam = sline.Split(sep);
             int posit = ssParam[0].IndexOf(" ");
-            string strDoItStab = ssParam[0].Substring(posit + 1).Trim(_trimChar);
-            cProc.DeltaIntoStab = Convert.ToDouble(strDoItStab, _formatProvider);
+            string strDeltaIntoStab = ssParam[0].Substring(posit + 1).Trim(_trimChar);
+            cProc.DeltaIntoStab = Convert.ToDouble(strDeltaIntoStab, _formatProvider);
             posit = ssParam[1].IndexOf(" ");
-            string strDoItEnd = ssParam[1].Substring(posit + 1).Trim(_trimChar);
-            cProc.VariationIntoStab = Convert.ToDouble(strDoItEnd, _formatProvider);
+            string strVariationIntoStab = ssParam[1].Substring(posit + 1).Trim(_trimChar);
+            cProc.VariationIntoStab = Convert.ToDouble(strVariationIntoStab, _formatProvider);
             return 0;
         }
 
